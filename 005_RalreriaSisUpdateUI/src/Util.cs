@@ -1,0 +1,285 @@
+namespace Ralreria.SisUpdate.UI
+{
+    using Ralreria.SisUpdate.UI.ServiceReference1;
+    using System;
+    using System.Data;
+    using System.IO;
+    using System.Runtime.InteropServices;
+    using System.Text;
+
+    /// <summary>
+    /// Update helpers that query the web service, copy driver files into Windows folders when they
+    /// are missing, and build bracketed local time stamps.
+    /// </summary>
+    public class Util
+    {
+        [DllImport("kernel32", EntryPoint="Wow64DisableWow64FsRedirection")]
+        public static extern bool Wow64DisableWow64FsRedirection(ref IntPtr ptr);
+        [DllImport("kernel32", EntryPoint="Wow64EnableWow64FsRedirection")]
+        public static extern bool Wow64EnableWow64FsRedirection(ref IntPtr ptr);
+        [DllImport("kernel32.dll", EntryPoint="Wow64RevertWow64FsRedirection", SetLastError=true)]
+        public static extern bool Wow64RevertWow64FsRedirection(IntPtr ptr);
+        public DataTable ConsultarUpdate()
+        {
+            try
+            {
+                // The parameterless client reads its endpoint from the application configuration.
+                return new Service1SoapClient().ConsultarUpdate();
+            }
+            catch (Exception exception)
+            {
+                // Rethrows as a plain Exception that carries only the inner message, so callers
+                // must catch Exception.
+                throw new Exception("Erro ao acessar dados: " + exception.Message);
+            }
+        }
+
+        public DataTable ConsultarVersao()
+        {
+            try
+            {
+                return new Service1SoapClient().ConsultarVersaoCautelar();
+            }
+            catch (Exception exception)
+            {
+                throw new Exception("Erro ao acessar dados: " + exception.Message);
+            }
+        }
+
+        private void CopiaArq(string source, string arquivo)
+        {
+            try
+            {
+                string environmentVariable = Environment.ExpandEnvironmentVariables("%windir%");
+                // The SysWOW64 copy happens only on systems that have that folder, and only when
+                // the file is missing there. File.Copy without overwrite throws if the target
+                // already exists.
+                if (new DirectoryInfo(environmentVariable + @"\SysWOW64").Exists && !File.Exists(environmentVariable + @"\SysWOW64\" + arquivo))
+                {
+                    File.Copy(source + @"\drivers\" + arquivo, environmentVariable + @"\SysWOW64\" + arquivo);
+                }
+                // The System32 copy has no existence check, so it throws if the file is already
+                // there. CopiaArquivoSystem32 checks ProcuraArquivo first.
+                File.Copy(source + @"\drivers\" + arquivo, @"c:\windows\system32\" + arquivo);
+            }
+            catch (Exception exception)
+            {
+                throw new Exception("Erro: " + exception.Message);
+            }
+        }
+
+        private void CopiaArqDrivers(string source, string arquivo)
+        {
+            try
+            {
+                string environmentVariable = Environment.ExpandEnvironmentVariables("%windir%");
+                // Copies only into SysWOW64\drivers, and only when that folder exists and lacks
+                // the file. Otherwise nothing is copied.
+                if (new DirectoryInfo(environmentVariable + @"\SysWOW64\drivers").Exists && !File.Exists(environmentVariable + @"\SysWOW64\drivers\" + arquivo))
+                {
+                    File.Copy(source + @"\drivers\" + arquivo, environmentVariable + @"\SysWOW64\drivers\" + arquivo);
+                }
+            }
+            catch (Exception exception)
+            {
+                throw new Exception("Erro: " + exception.Message);
+            }
+        }
+
+        private void CopiaArqTemp(string source, string arquivo)
+        {
+            try
+            {
+                string path = Path.Combine(Environment.ExpandEnvironmentVariables("%windir%"), "temp");
+                if (!File.Exists(path + @"\" + arquivo))
+                {
+                    File.Copy(source + @"\drivers\temp\" + arquivo, path + @"\" + arquivo);
+                }
+            }
+            catch (Exception exception)
+            {
+                throw new Exception("Erro: " + exception.Message);
+            }
+        }
+
+        private bool ProcuraArquivo(string arquivo)
+        {
+            try
+            {
+                return File.Exists(Path.Combine(Path.Combine(Environment.ExpandEnvironmentVariables("%windir%"), "System32"), arquivo));
+            }
+            catch (Exception exception)
+            {
+                throw new Exception("Erro: " + exception.Message);
+            }
+        }
+
+        private bool ProcuraTemp(string arquivo)
+        {
+            try
+            {
+                return File.Exists(Path.Combine(Path.Combine(Environment.ExpandEnvironmentVariables("%windir%"), "temp"), arquivo));
+            }
+            catch (Exception exception)
+            {
+                throw new Exception("Erro: " + exception.Message);
+            }
+        }
+
+        private bool ProcuraArquivoDriver(string arquivo)
+        {
+            try
+            {
+                return File.Exists(Path.Combine(Path.Combine(Environment.ExpandEnvironmentVariables("%windir%"), @"System32\drivers"), arquivo));
+            }
+            catch (Exception exception)
+            {
+                throw new Exception("Erro: " + exception.Message);
+            }
+        }
+
+        public void CopiaArquivoSystem32(string caminho, string arquivo)
+        {
+            try
+            {
+                IntPtr zero = new IntPtr();
+                // A 32-bit process on 64-bit Windows is redirected from System32 to SysWOW64.
+                // Turning redirection off lets the check and copy below reach the native System32.
+                // The previous state is saved in zero for the revert call.
+                Wow64DisableWow64FsRedirection(ref zero);
+                if (!this.ProcuraArquivo(arquivo))
+                {
+                    this.CopiaArq(caminho, arquivo);
+                }
+                // Restores the redirection state saved in zero. This must run on the same thread
+                // that turned redirection off.
+                Wow64RevertWow64FsRedirection(zero);
+            }
+            catch (Exception exception)
+            {
+                throw new Exception("Erro: " + exception.Message);
+            }
+        }
+
+        public string RetornaDataExtenso()
+        {
+            IniFile file = new IniFile();
+            StringBuilder builder = new StringBuilder();
+            // DateTime.Now is read once so every part of the stamp comes from the same instant.
+            DateTime now = DateTime.Now;
+            int year = now.Year;
+            string str2 = "0" + now.Month.ToString();
+            // Left-pads to two digits: "0"+"7" gives "07", and "0"+"12" gives "012", whose last
+            // two characters are "12".
+            str2 = str2.Substring(str2.Length - 2, 2);
+            string str3 = "0" + now.Day.ToString();
+            str3 = str3.Substring(str3.Length - 2, 2);
+            string str4 = "0" + now.Hour.ToString();
+            str4 = str4.Substring(str4.Length - 2, 2);
+            string str5 = "0" + now.Minute.ToString();
+            str5 = str5.Substring(str5.Length - 2, 2);
+            string str6 = "0" + now.Second.ToString();
+            str6 = str6.Substring(str6.Length - 2, 2);
+            string str7 = "00" + now.Millisecond.ToString();
+            // Pads milliseconds to three digits: "00"+"5" gives "005", and "00"+"123" gives
+            // "00123", which becomes "123".
+            str7 = str7.Substring(str7.Length - 3, 3);
+            builder.Append("[Unidade][" + file.GetChaveArquivoOCR("CONFIG", "UNIDADE") + "]");
+            builder.Append("[Rede][" + file.GetChaveArquivoOCR("CONFIG", "REDE") + "]");
+            // Produces [Unidade][u][Rede][r][dd.MM.yyyy][HH.mm.ss.fff] in 24-hour local time.
+            builder.Append(string.Concat(new object[] { "[", str3, ".", str2, ".", year, "]" }));
+            builder.Append("[" + str4 + "." + str5 + "." + str6 + "." + str7 + "]");
+            return builder.ToString();
+        }
+
+        public string RetornaDataHoraLongExtenso()
+        {
+            DateTime now = DateTime.Now;
+            int year = now.Year;
+            string str2 = "0" + now.Month.ToString();
+            str2 = str2.Substring(str2.Length - 2, 2);
+            string str3 = "0" + now.Day.ToString();
+            str3 = str3.Substring(str3.Length - 2, 2);
+            string str4 = "0" + now.Hour.ToString();
+            str4 = str4.Substring(str4.Length - 2, 2);
+            string str5 = "0" + now.Minute.ToString();
+            str5 = str5.Substring(str5.Length - 2, 2);
+            string str6 = "0" + now.Second.ToString();
+            str6 = str6.Substring(str6.Length - 2, 2);
+            // Milliseconds are not padded here, so 5 ms gives ".5]" while 123 ms gives ".123]".
+            string str7 = now.Millisecond.ToString();
+            return string.Concat(new object[] { "[", str3, ".", str2, ".", year, "][", str4, ".", str5, ".", str6, ".", str7, "]" });
+        }
+
+        public string RetornaDiaMesAno()
+        {
+            DateTime now = DateTime.Now;
+            int year = now.Year;
+            string str2 = "0" + now.Month.ToString();
+            str2 = str2.Substring(str2.Length - 2, 2);
+            string str3 = "0" + now.Day.ToString();
+            str3 = str3.Substring(str3.Length - 2, 2);
+            return string.Concat(new object[] { "[", str3, ".", str2, ".", year, "]" });
+        }
+
+        public void CopiaArquivoSystem32Drivers(string caminho, string arquivo)
+        {
+            try
+            {
+                IntPtr zero = new IntPtr();
+                bool flag = Wow64DisableWow64FsRedirection(ref zero);
+                if (!this.ProcuraArquivoDriver(arquivo))
+                {
+                    this.CopiaArqDrivers(caminho, arquivo);
+                }
+                Wow64EnableWow64FsRedirection(ref zero);
+                // zero holds a usable saved state only when the disable call returned true, so the
+                // revert is done only then.
+                if (flag)
+                {
+                    Wow64RevertWow64FsRedirection(zero);
+                }
+            }
+            catch (Exception exception)
+            {
+                throw new Exception("Erro: " + exception.Message);
+            }
+        }
+
+        private void CopiaInf(string caminho, string arquivo)
+        {
+            string path = Path.Combine(Environment.ExpandEnvironmentVariables("%windir%"), "inf");
+            if (new DirectoryInfo(path).Exists && !File.Exists(path + @"\" + arquivo))
+            {
+                // Throws if the source file is missing. Unlike the other copy helpers, this one
+                // has no wrapping catch.
+                File.Copy(caminho + @"\drivers\temp\" + arquivo, path + @"\" + arquivo);
+            }
+        }
+
+        public void CopiaArquivoTemp(string caminho, string arquivo)
+        {
+            try
+            {
+                IntPtr zero = new IntPtr();
+                bool flag = Wow64DisableWow64FsRedirection(ref zero);
+                if (!this.ProcuraTemp(arquivo))
+                {
+                    this.CopiaArqTemp(caminho, arquivo);
+                    // The inf copy uses the same drivers\temp source and runs only when the temp
+                    // copy succeeded.
+                    this.CopiaInf(caminho, arquivo);
+                }
+                Wow64EnableWow64FsRedirection(ref zero);
+                if (flag)
+                {
+                    Wow64RevertWow64FsRedirection(zero);
+                }
+            }
+            catch (Exception exception)
+            {
+                throw new Exception("Erro: " + exception.Message);
+            }
+        }
+    }
+}

@@ -1,6 +1,7 @@
 namespace Ralreria.SisUpdate.UI
 {
     using Ralreria.SisUpdate.UI.ServiceReference1;
+    using Ralreria.WebBrowser.UI.wsService;
     using System;
     using System.Data;
     using System.IO;

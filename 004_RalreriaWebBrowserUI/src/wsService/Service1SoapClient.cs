@@ -1,3 +1,5 @@
+using Ralreria.SisUpdate.UI.ServiceReference1;
+
 namespace Ralreria.WebBrowser.UI.wsService {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,0 +1,10 @@
+namespace Ralreria.WebBrowser.BO
+{
+    public class Util
+    {
+        public string GetMACAddress()
+        {
+            return new ChaveLicensaBO().GetMACAddress();
+        }
+    }
+}

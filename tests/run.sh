@@ -4,7 +4,7 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build RalreriaWebBrowser.sln -nologo -v q
 BIN=tests/bin/Debug/net48
-cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* "$BIN"/
+cp "$(dotnet nuget locals global-packages -l | sed "s/^global-packages: //")"xunit.runner.console/2.9.3/tools/net48/* "$BIN"/
 export RALRERIA_OUTBOX="$PWD/$BIN/outbox"
 rm -rf "$RALRERIA_OUTBOX" "$BIN/config.ini"
 mono stubs/WebService/bin/Debug/net48/WebService.exe 8733 "$RALRERIA_OUTBOX" & STUB=$!

@@ -56,7 +56,7 @@ namespace Ralreria
             var linhas = new List<string>(File.ReadAllLines(path));
             for (int i = IndiceSecao(linhas, Section) + 1; i > 0 && i < linhas.Count && !linhas[i].TrimStart().StartsWith("["); i++)
             {
-                if (NomeChave(linhas[i]) == Key.ToUpperInvariant())
+                if (NomeChave(linhas[i]) == (Key ?? "").ToUpperInvariant())
                     return linhas[i].Substring(linhas[i].IndexOf('=') + 1).Trim();
             }
             return string.Empty;

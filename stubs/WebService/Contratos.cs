@@ -36,8 +36,8 @@ namespace Ralreria.Stubs.WebService
         [OperationContract(Action = Servico.T + "ConsultaSerialGerado", ReplyAction = "*")] string ConsultaSerialGerado(string macAddress);
         [OperationContract(Action = Servico.T + "SendEmail", ReplyAction = "*")] bool SendEmail(string EmailTo, string EmailAssunto, string EmailCorpo);
         [OperationContract(Action = Servico.T + "Listar_X_Usuario", ReplyAction = "*")] DataTable Listar_X_Usuario(int idRedeParametro, int idUsuario, int tipoUsuario);
-        [OperationContract(Action = Servico.T + "RetornaArrayFotoFilaOCR", ReplyAction = "*")] [return: System.Xml.Serialization.XmlArrayItem(DataType = "base64Binary")] byte[][] RetornaArrayFotoFilaOCR(int idOrdemServico, ref string retorno);
-        [OperationContract(Action = Servico.T + "RetornaFotoUpload", ReplyAction = "*")] [return: System.Xml.Serialization.XmlArrayItem(DataType = "base64Binary")] byte[][] RetornaFotoUpload(int idOrdemServico, ref string retorno, ref string retornoTipoFoto);
+        [OperationContract(Action = Servico.T + "RetornaArrayFotoFilaOCR", ReplyAction = "*")] [XmlSerializerFormat(SupportFaults = true)] [return: System.Xml.Serialization.XmlArrayItem(DataType = "base64Binary")] byte[][] RetornaArrayFotoFilaOCR(int idOrdemServico, ref string retorno);
+        [OperationContract(Action = Servico.T + "RetornaFotoUpload", ReplyAction = "*")] [XmlSerializerFormat(SupportFaults = true)] [return: System.Xml.Serialization.XmlArrayItem(DataType = "base64Binary")] byte[][] RetornaFotoUpload(int idOrdemServico, ref string retorno, ref string retornoTipoFoto);
         [OperationContract(Action = Servico.T + "ConsultaTipoFotoUpload", ReplyAction = "*")] int ConsultaTipoFotoUpload(int idOrdemServico, int tipoFoto);
         [OperationContract(Action = Servico.T + "ConsultaCanal", ReplyAction = "*")] DataTable ConsultaCanal(int idUnidadeNegocio);
         [OperationContract(Action = Servico.T + "IncluirHorario", ReplyAction = "*")] string IncluirHorario(int idUsuario);

@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Compila tudo, sobe a stand-in do serviço SOAP (stubs/WebService) e roda os testes sob Mono + Xvfb.
+# Compila tudo, sobe as stand-ins do serviço SOAP (stubs/WebService) e do SQL Server (stubs/SqlServer) e roda os testes sob Mono + Xvfb.
 set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build RalreriaWebBrowser.sln -nologo -v q
@@ -8,8 +8,9 @@ cp "$(dotnet nuget locals global-packages -l | sed "s/^global-packages: //")"xun
 export RALRERIA_OUTBOX="$PWD/$BIN/outbox"
 rm -rf "$RALRERIA_OUTBOX" "$BIN/config.ini"
 mono stubs/WebService/bin/Debug/net48/WebService.exe 8733 "$RALRERIA_OUTBOX" & STUB=$!
-trap 'kill $STUB' EXIT
-until (exec 3<>/dev/tcp/127.0.0.1/8733) 2>/dev/null; do sleep 0.5; done
+mono stubs/SqlServer/bin/Debug/net48/SqlServer.exe 1433 & SQL=$!
+trap 'kill $STUB $SQL' EXIT
+for porta in 8733 1433; do until (exec 3<>/dev/tcp/127.0.0.1/$porta) 2>/dev/null; do sleep 0.5; done; done
 MONO_IOMAP=all xvfb-run -a mono "$BIN/xunit.console.exe" "$BIN/Ralreria.Tests.dll" -parallel none -noshadow -xml "$BIN/resultado.xml" || true
 python3 - "$BIN/resultado.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET

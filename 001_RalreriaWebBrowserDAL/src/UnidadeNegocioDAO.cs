@@ -24,6 +24,7 @@ namespace Ralreria.WebBrowser.DAL
                 cmd.Parameters.Add("@Email", SqlDbType.VarChar).Value = toUnidadeNegocio.Email;
                 cmd.Connection = AcessoDados.Conectar();
                 cmd.ExecuteNonQuery();
+                retorno = true;
             }
             catch (SqlException ex)
             {

@@ -185,16 +185,12 @@ namespace Ralreria.Stubs.SqlServer
             }
         }
 
-        /// <summary>Valor de um parâmetro: INTN (0x26) ou BIGVARCHR (0xA7), os tipos que os DAOs mandam.</summary>
+        /// <summary>Valor de um parâmetro: INTN de 4 bytes (0x26, Int) ou BIGVARCHR (0xA7), os tipos que os DAOs mandam.</summary>
         private static object LeValor(BinaryReader r)
         {
             byte tipo = r.ReadByte();
-            if (tipo == 0x26)
-            {
-                r.ReadByte();
-                int tamanho = r.ReadByte();
-                return tamanho == 0 ? null : (object)r.ReadBytes(tamanho).Select((b, i) => (long)b << 8 * i).Sum();
-            }
+            if (tipo == 0x26 && r.ReadByte() == 4)
+                return r.ReadByte() == 0 ? null : (object)r.ReadInt32();
             if (tipo == 0xA7)
             {
                 r.ReadUInt16();

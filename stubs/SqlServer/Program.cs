@@ -12,6 +12,7 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using Ralreria.Stubs.WebService;
+using static Ralreria.Stubs.WebService.Banco;
 
 namespace Ralreria.Stubs.SqlServer
 {
@@ -225,11 +226,6 @@ namespace Ralreria.Stubs.SqlServer
                     w.Write(bytes);
                 }
             }
-        }
-
-        private static Func<DataRow, bool> Igual(string coluna, object valor)
-        {
-            return r => r[coluna].ToString() == Convert.ToString(valor);
         }
 
         private static DataTable Executa(string nome, Dictionary<string, object> p)

@@ -44,6 +44,12 @@ namespace Ralreria.Stubs.WebService
             return resultado;
         }
 
+        /// <summary>Filtro das linhas cuja coluna, como texto, é igual ao valor.</summary>
+        public static Func<DataRow, bool> Igual(string coluna, object valor)
+        {
+            return r => r[coluna].ToString() == Convert.ToString(valor);
+        }
+
         public DataRow[] Linhas(string tabela, Func<DataRow, bool> filtro)
         {
             return dados.Tables[tabela].Rows.Cast<DataRow>().Where(filtro).ToArray();

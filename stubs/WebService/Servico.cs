@@ -7,6 +7,7 @@ using System.Linq;
 using System.ServiceModel;
 using Ralreria.SisUpdate.UI.ServiceReference1;
 using Ralreria.WebBrowser.UI.wsService;
+using static Ralreria.Stubs.WebService.Banco;
 
 namespace Ralreria.Stubs.WebService
 {
@@ -21,11 +22,6 @@ namespace Ralreria.Stubs.WebService
         {
             this.banco = banco;
             this.caixaSaida = caixaSaida;
-        }
-
-        private static Func<DataRow, bool> Igual(string coluna, object valor)
-        {
-            return r => r[coluna].ToString() == Convert.ToString(valor);
         }
 
         private DataTable Biometrias(int idUsuario, string valorBiometrico)

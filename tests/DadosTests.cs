@@ -11,7 +11,7 @@ namespace Ralreria.Tests
     {
         public DadosTests()
         {
-            AcessoDados.connectionString = "Data Source=127.0.0.1,1433;Initial Catalog=SisRalreria;User ID=app_user;Password=x";
+            AcessoDados.connectionString = "Data Source=127.0.0.1,1433;Initial Catalog=SisRalreria;User ID=app_user;Password=x;Max Pool Size=1;Connect Timeout=5";
         }
 
         [Fact]

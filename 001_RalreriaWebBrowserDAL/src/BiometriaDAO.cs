@@ -22,7 +22,7 @@ namespace Ralreria.WebBrowser.DAL
                 cmd.Parameters.Add("@valorBiometrico", SqlDbType.VarChar).Value = digitalUsuario;
 
                 cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Connection = AcessoDados.Conectar();
+                cmd.Connection = cn;
                 cmd.ExecuteNonQuery();
                 DataSet ds = RetornarDataSet(cmd);
 
@@ -56,7 +56,7 @@ namespace Ralreria.WebBrowser.DAL
                 SqlCommand cmd = new SqlCommand();
                 cmd.CommandText = "Ralreria.SP_S_UsuarioBiometria";
                 cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Connection = AcessoDados.Conectar();
+                cmd.Connection = cn;
                 cmd.ExecuteNonQuery();
                 DataSet ds = RetornarDataSet(cmd);
 
@@ -81,7 +81,6 @@ namespace Ralreria.WebBrowser.DAL
         public DataSet RetornarDataSet(SqlCommand cmd)
         {
             SqlConnection cn = new SqlConnection();
-            AcessoDados.Conectar();
 
             try
             {

@@ -18,7 +18,7 @@ namespace Ralreria.WebBrowser.DAL
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.Add("@Login", SqlDbType.VarChar).Value = toLogin.Login; ;
                 cmd.Parameters.Add("@Senha", SqlDbType.VarChar).Value = toLogin.Senha;
-                cmd.Connection = AcessoDados.Conectar();
+                cmd.Connection = cn;
                 cmd.ExecuteNonQuery();
             }
             catch (SqlException ex)

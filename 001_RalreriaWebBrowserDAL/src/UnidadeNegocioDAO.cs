@@ -22,7 +22,7 @@ namespace Ralreria.WebBrowser.DAL
                 cmd.Parameters.Add("@IdUnidadeNegocio", SqlDbType.Int).Value = toUnidadeNegocio.IdUnidadeNegocio;
                 cmd.Parameters.Add("@MacAdress", SqlDbType.VarChar).Value = toUnidadeNegocio.MacAdress;
                 cmd.Parameters.Add("@Email", SqlDbType.VarChar).Value = toUnidadeNegocio.Email;
-                cmd.Connection = AcessoDados.Conectar();
+                cmd.Connection = cn;
                 cmd.ExecuteNonQuery();
                 retorno = true;
             }
@@ -59,7 +59,7 @@ namespace Ralreria.WebBrowser.DAL
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.Add("@id", SqlDbType.Int).Value = IdUnidadeNegocio;
 
-                cmd.Connection = AcessoDados.Conectar();
+                cmd.Connection = cn;
                 cmd.ExecuteNonQuery();
                 DataSet ds = RetornarDataSet(cmd);
                 if (ds.Tables[0].Rows.Count == 0)
@@ -96,7 +96,7 @@ namespace Ralreria.WebBrowser.DAL
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.Add("@idUsuario", SqlDbType.Int).Value = IdUsuario;
 
-                cmd.Connection = AcessoDados.Conectar();
+                cmd.Connection = cn;
                 cmd.ExecuteNonQuery();
                 DataSet ds = RetornarDataSet(cmd);
                 if (ds.Tables[0].Rows.Count == 0)

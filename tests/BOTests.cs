@@ -40,6 +40,13 @@ namespace Ralreria.Tests
         }
 
         [Fact]
+        public void Consulta_de_usuario_devolve_o_usuario_recebido()
+        {
+            var usuario = new UsuarioBO();
+            Assert.Same(usuario, new UsuarioBO().Consultar(usuario));
+        }
+
+        [Fact]
         public void Valida_formato_de_email()
         {
             var bo = new EmailBO();

@@ -9,8 +9,6 @@ namespace Ralreria.WebBrowser.BO
 
         public UsuarioBO Consultar(UsuarioBO usuarioBO)
         {
-            Consultar(usuarioBO);
-
             return usuarioBO;
         }
 

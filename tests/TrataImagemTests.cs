@@ -35,6 +35,11 @@ namespace Ralreria.Tests
                 Assert.Equal(new Size(40, 30), img.Size);
             }
             Assert.False(File.Exists(arquivo + ".bkp"));
+
+            string preview = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".jpg");
+            Com(Imagem(40, 30, Color.Red)).SalvaPreview(preview);
+            using (var img = Image.FromFile(preview))
+                Assert.Equal(ImageFormat.Jpeg, img.RawFormat);
         }
 
         [Fact]

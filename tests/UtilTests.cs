@@ -35,9 +35,11 @@ namespace Ralreria.Tests
             Assert.Equal(new object[] { Path.Combine(raiz, "sub", "c.jpg"), Path.Combine(raiz, "a.jpg") }, new ArrayList(lista.Items).ToArray());
 
             Assert.Equal(2130, util.SizeDirectory(new DirectoryInfo(raiz)));
-            Assert.Equal("2130 KB", util.Formata(raiz));
+            Assert.Equal("2 KB", util.Formata(raiz));
             Assert.Equal("1 KB", util.RetornaTamanho(Path.Combine(raiz, "a.jpg")));
             Assert.Equal("100 bytes", util.RetornaTamanho(Path.Combine(raiz, "b.png")));
+            File.WriteAllBytes(Path.Combine(raiz, "grande.jpg"), new byte[3 * 1024 * 1024]);
+            Assert.Equal("3 MB", util.RetornaTamanho(Path.Combine(raiz, "grande.jpg")));
             Assert.Equal("a.jpg", util.RetornaNomeArquivo(Path.Combine(raiz, "a.jpg")));
 
             util.DeletarImagem(Path.Combine(raiz, "a.jpg"));

@@ -142,7 +142,8 @@ namespace Ralreria.WebBrowser.UI {
             }
             System.IO.FileInfo fileInfo1 = new System.IO.FileInfo(caminhoArquivoDestino);
             // FileInfo.Delete throws on a read-only file, so the flag is cleared before deleting.
-            fileInfo1.IsReadOnly = false;
+            if (fileInfo1.Exists)
+                fileInfo1.IsReadOnly = false;
             fileInfo1.Delete();
             System.IO.File.Move(caminhoArquivoDestino + ".bkp", caminhoArquivoDestino);
             System.IO.FileInfo fileInfo2 = new System.IO.FileInfo(caminhoArquivoDestino + ".bkp");
@@ -161,7 +162,7 @@ namespace Ralreria.WebBrowser.UI {
 
                 var encoder = System.Drawing.Imaging.Encoder.Quality;
                 var encoderParams = new EncoderParameters(1);
-                var encoderParam = new EncoderParameter(encoder, (byte)50);
+                var encoderParam = new EncoderParameter(encoder, 50L);
                 encoderParams.Param[0] = encoderParam;
 
                 bmp1.Save(ms,
@@ -290,17 +291,16 @@ namespace Ralreria.WebBrowser.UI {
         }
         /// <summary>
         /// Returns null for a null or empty array. Callers cast and dereference the result without
-        /// checking.
+        /// checking. The MemoryStream is left open because GDI+ may read from it for as long as
+        /// the returned image lives.
         /// </summary>
         public Image ConvertByteArrayToImage() {
             if (arrayImagem == null || arrayImagem.Length == 0)
                 return null;
 
-            using (Stream stream = new MemoryStream(arrayImagem)) {
-                System.Drawing.Image retImagem = System.Drawing.Image.FromStream(stream);
-                stream.Dispose();
-                return retImagem;
-            }
+            Stream stream = new MemoryStream(arrayImagem);
+            System.Drawing.Image retImagem = System.Drawing.Image.FromStream(stream);
+            return retImagem;
         }
 
         /// <summary>
@@ -330,6 +330,8 @@ namespace Ralreria.WebBrowser.UI {
             Image image = ConvertByteArrayToImage();
             System.Drawing.Bitmap brightenImage = AdjustBrightness((Bitmap)image, brilho);
             System.Drawing.Bitmap contrastImage = AdjustContrast(brightenImage, contraste);
+            image.Dispose();
+            brightenImage.Dispose();
 
             ConvertImageToByteArray(contrastImage);
         }
@@ -348,6 +350,7 @@ namespace Ralreria.WebBrowser.UI {
                 Bitmap originalBitmap = (Bitmap)ConvertByteArrayToImage();
                 // Bitmap.Clone throws when rect is not fully inside the image.
                 croppedImage = originalBitmap.Clone(rect, originalBitmap.PixelFormat);
+                originalBitmap.Dispose();
                 ConvertImageToByteArray(croppedImage);
             }
             catch (Exception e) {
@@ -409,6 +412,8 @@ namespace Ralreria.WebBrowser.UI {
                 graphic.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
                 graphic.DrawImage(image, new Rectangle(0, 0, rect.Width, rect.Height), rect.X, rect.Y, rect.Width, rect.Height, GraphicsUnit.Pixel);
+                graphic.Dispose();
+                image.Dispose();
 
                 ConvertImageToByteArray(bitmap);
             }catch (Exception e){

@@ -152,15 +152,15 @@ namespace Ralreria.WebBrowser.UI
             // exactly 1024 bytes is shown in bytes.
             if (size > gb)
             {
-                tamanho = size + " GB";
+                tamanho = size / gb + " GB";
             }
             else if (size > mb)
             {
-                tamanho = size.ToString("##,##") + " MB";
+                tamanho = (size / mb).ToString("##,##") + " MB";
             }
             else if (size > kb)
             {
-                tamanho = size + " KB";
+                tamanho = size / kb + " KB";
             }
             else
             {
@@ -188,11 +188,11 @@ namespace Ralreria.WebBrowser.UI
             // last branch and shows "1024 bytes".
             if (conversorBytes > gb)
             {
-                tamanho = conversorKB + " GB";
+                tamanho = conversorBytes / gb + " GB";
             }
             else if (conversorBytes > mb)
             {
-                tamanho = conversorKB.ToString("##,##") + " MB";
+                tamanho = (conversorBytes / mb).ToString("##,##") + " MB";
             }
             else if (conversorBytes > kb)
             {

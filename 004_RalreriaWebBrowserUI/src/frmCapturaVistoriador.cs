@@ -144,7 +144,8 @@ namespace Ralreria.WebBrowser.UI
             }
             catch (Exception ex)
             {
-                FechaDispositivo();
+                if (m_NBioAPI != null)
+                    FechaDispositivo();
 
                 MensagemError(ex.Message);
             }
@@ -202,6 +203,7 @@ namespace Ralreria.WebBrowser.UI
             }
             catch (Exception ex)
             {
+                resultado = false;
                 timer1.Enabled = false;
                 MensagemError(ex.Message);
             }

@@ -7,12 +7,12 @@ namespace Ralreria.Tests
     public class AtualizacaoTests
     {
         [Fact]
-        public void Copia_drivers_para_temp_inf_e_SysWOW64_uma_vez_so()
+        public void Copia_drivers_para_temp_inf_System32_e_SysWOW64_uma_vez_so()
         {
             string origem = LicencaTests.PastaNova();
             string windir = LicencaTests.PastaNova();
             Directory.CreateDirectory(Path.Combine(origem, "drivers", "temp"));
-            foreach (var pasta in new[] { "temp", "inf", Path.Combine("SysWOW64", "drivers") })
+            foreach (var pasta in new[] { "temp", "inf", Path.Combine("SysWOW64", "drivers"), Path.Combine("System32", "drivers") })
                 Directory.CreateDirectory(Path.Combine(windir, pasta));
             File.WriteAllText(Path.Combine(origem, "drivers", "temp", "leitor.inf"), "A");
             File.WriteAllText(Path.Combine(origem, "drivers", "leitor.sys"), "A");
@@ -29,6 +29,7 @@ namespace Ralreria.Tests
             Assert.Equal("A", File.ReadAllText(Path.Combine(windir, "temp", "leitor.inf")));
             Assert.Equal("A", File.ReadAllText(Path.Combine(windir, "inf", "leitor.inf")));
             Assert.Equal("A", File.ReadAllText(Path.Combine(windir, "SysWOW64", "drivers", "leitor.sys")));
+            Assert.Equal("A", File.ReadAllText(Path.Combine(windir, "System32", "drivers", "leitor.sys")));
         }
 
         [Fact]

@@ -25,7 +25,10 @@ namespace Ralreria.SisUpdate.UI
             try
             {
                 // The parameterless client reads its endpoint from the application configuration.
-                return new Service1SoapClient().ConsultarUpdate();
+                Service1SoapClient client = new Service1SoapClient();
+                DataTable table = client.ConsultarUpdate();
+                client.Close();
+                return table;
             }
             catch (Exception exception)
             {
@@ -39,7 +42,10 @@ namespace Ralreria.SisUpdate.UI
         {
             try
             {
-                return new Service1SoapClient().ConsultarVersaoCautelar();
+                Service1SoapClient client = new Service1SoapClient();
+                DataTable table = client.ConsultarVersaoCautelar();
+                client.Close();
+                return table;
             }
             catch (Exception exception)
             {
@@ -61,7 +67,7 @@ namespace Ralreria.SisUpdate.UI
                 }
                 // The System32 copy has no existence check, so it throws if the file is already
                 // there. CopiaArquivoSystem32 checks ProcuraArquivo first.
-                File.Copy(source + @"\drivers\" + arquivo, @"c:\windows\system32\" + arquivo);
+                File.Copy(source + @"\drivers\" + arquivo, environmentVariable + @"\System32\" + arquivo);
             }
             catch (Exception exception)
             {
@@ -74,12 +80,14 @@ namespace Ralreria.SisUpdate.UI
             try
             {
                 string environmentVariable = Environment.ExpandEnvironmentVariables("%windir%");
-                // Copies only into SysWOW64\drivers, and only when that folder exists and lacks
-                // the file. Otherwise nothing is copied.
+                // The SysWOW64\drivers copy happens only when that folder exists and lacks the file.
+                // The System32\drivers copy has no existence check, like CopiaArq; the caller
+                // checks ProcuraArquivoDriver first.
                 if (new DirectoryInfo(environmentVariable + @"\SysWOW64\drivers").Exists && !File.Exists(environmentVariable + @"\SysWOW64\drivers\" + arquivo))
                 {
                     File.Copy(source + @"\drivers\" + arquivo, environmentVariable + @"\SysWOW64\drivers\" + arquivo);
                 }
+                File.Copy(source + @"\drivers\" + arquivo, environmentVariable + @"\System32\drivers\" + arquivo);
             }
             catch (Exception exception)
             {
@@ -148,13 +156,19 @@ namespace Ralreria.SisUpdate.UI
                 // Turning redirection off lets the check and copy below reach the native System32.
                 // The previous state is saved in zero for the revert call.
                 Wow64DisableWow64FsRedirection(ref zero);
-                if (!this.ProcuraArquivo(arquivo))
+                try
                 {
-                    this.CopiaArq(caminho, arquivo);
+                    if (!this.ProcuraArquivo(arquivo))
+                    {
+                        this.CopiaArq(caminho, arquivo);
+                    }
                 }
-                // Restores the redirection state saved in zero. This must run on the same thread
-                // that turned redirection off.
-                Wow64RevertWow64FsRedirection(zero);
+                finally
+                {
+                    // Restores the redirection state saved in zero, also when the copy throws.
+                    // This must run on the same thread that turned redirection off.
+                    Wow64RevertWow64FsRedirection(zero);
+                }
             }
             catch (Exception exception)
             {
@@ -229,16 +243,22 @@ namespace Ralreria.SisUpdate.UI
             {
                 IntPtr zero = new IntPtr();
                 bool flag = Wow64DisableWow64FsRedirection(ref zero);
-                if (!this.ProcuraArquivoDriver(arquivo))
+                try
                 {
-                    this.CopiaArqDrivers(caminho, arquivo);
+                    if (!this.ProcuraArquivoDriver(arquivo))
+                    {
+                        this.CopiaArqDrivers(caminho, arquivo);
+                    }
                 }
-                Wow64EnableWow64FsRedirection(ref zero);
-                // zero holds a usable saved state only when the disable call returned true, so the
-                // revert is done only then.
-                if (flag)
+                finally
                 {
-                    Wow64RevertWow64FsRedirection(zero);
+                    Wow64EnableWow64FsRedirection(ref zero);
+                    // zero holds a usable saved state only when the disable call returned true, so
+                    // the revert is done only then.
+                    if (flag)
+                    {
+                        Wow64RevertWow64FsRedirection(zero);
+                    }
                 }
             }
             catch (Exception exception)
@@ -264,17 +284,23 @@ namespace Ralreria.SisUpdate.UI
             {
                 IntPtr zero = new IntPtr();
                 bool flag = Wow64DisableWow64FsRedirection(ref zero);
-                if (!this.ProcuraTemp(arquivo))
+                try
                 {
-                    this.CopiaArqTemp(caminho, arquivo);
-                    // The inf copy uses the same drivers\temp source and runs only when the temp
-                    // copy succeeded.
-                    this.CopiaInf(caminho, arquivo);
+                    if (!this.ProcuraTemp(arquivo))
+                    {
+                        this.CopiaArqTemp(caminho, arquivo);
+                        // The inf copy uses the same drivers\temp source and runs only when the
+                        // temp copy succeeded.
+                        this.CopiaInf(caminho, arquivo);
+                    }
                 }
-                Wow64EnableWow64FsRedirection(ref zero);
-                if (flag)
+                finally
                 {
-                    Wow64RevertWow64FsRedirection(zero);
+                    Wow64EnableWow64FsRedirection(ref zero);
+                    if (flag)
+                    {
+                        Wow64RevertWow64FsRedirection(zero);
+                    }
                 }
             }
             catch (Exception exception)

@@ -15,6 +15,10 @@ namespace Ralreria.Tests
     // Abre os formulários sob xvfb-run contra a stand-in SOAP; um Timer fecha as caixas de mensagem (MessageBoxForm do Mono) e anota seus textos.
     public class FormularioTests
     {
+        // Sob o Mono, com o contexto de sincronização do WinForms instalado, o HttpWebRequest pode postar a continuação
+        // de uma chamada SOAP à própria thread da interface, que está parada esperando a resposta (trava até o timeout).
+        static FormularioTests() { WindowsFormsSynchronizationContext.AutoInstall = false; }
+
         private static List<string> Mostrar(Form form, Action<Form> aoMostrar, Func<List<string>, bool> fecharQuando)
         {
             var textos = new List<string>();

@@ -15,6 +15,8 @@ namespace Ralreria.Exemplos
             var unidade = new TOUnidadeNegocio { IdUnidadeNegocio = args.Length > 0 ? int.Parse(args[0]) : 1 };
             int idOrdemServico = args.Length > 1 ? int.Parse(args[1]) : 9100;
 
+            // Sob o Mono, sem isso uma chamada SOAP na thread da interface pode travar até o timeout (ver tests/FormularioTests.cs).
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             var form = new frmCapturaVistoriador(unidade, idOrdemServico, eTipoVerificacao.LIBERACAO_LAUDO);
             form.ShowDialog();
 

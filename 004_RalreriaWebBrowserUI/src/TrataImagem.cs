@@ -291,10 +291,16 @@ namespace Ralreria.WebBrowser.UI {
         }
         /// <summary>
         /// Returns null for a null or empty array. Callers cast and dereference the result without
-        /// checking. Like ConverteArrayParaImagem, it leaves the stream open for the image's life.
+        /// checking. The MemoryStream is left open because GDI+ may read from it for as long as
+        /// the returned image lives.
         /// </summary>
         public Image ConvertByteArrayToImage() {
-            return ConverteArrayParaImagem(arrayImagem);
+            if (arrayImagem == null || arrayImagem.Length == 0)
+                return null;
+
+            Stream stream = new MemoryStream(arrayImagem);
+            System.Drawing.Image retImagem = System.Drawing.Image.FromStream(stream);
+            return retImagem;
         }
 
         /// <summary>

@@ -57,17 +57,17 @@ namespace Ralreria.SisUpdate.UI
         {
             try
             {
-                string environmentVariable = Environment.ExpandEnvironmentVariables("%windir%");
+                string windir = Environment.ExpandEnvironmentVariables("%windir%");
                 // The SysWOW64 copy happens only on systems that have that folder, and only when
                 // the file is missing there. File.Copy without overwrite throws if the target
                 // already exists.
-                if (new DirectoryInfo(environmentVariable + @"\SysWOW64").Exists && !File.Exists(environmentVariable + @"\SysWOW64\" + arquivo))
+                if (new DirectoryInfo(windir + @"\SysWOW64").Exists && !File.Exists(windir + @"\SysWOW64\" + arquivo))
                 {
-                    File.Copy(source + @"\drivers\" + arquivo, environmentVariable + @"\SysWOW64\" + arquivo);
+                    File.Copy(source + @"\drivers\" + arquivo, windir + @"\SysWOW64\" + arquivo);
                 }
                 // The System32 copy has no existence check, so it throws if the file is already
                 // there. CopiaArquivoSystem32 checks ProcuraArquivo first.
-                File.Copy(source + @"\drivers\" + arquivo, environmentVariable + @"\System32\" + arquivo);
+                File.Copy(source + @"\drivers\" + arquivo, windir + @"\System32\" + arquivo);
             }
             catch (Exception exception)
             {
@@ -79,15 +79,15 @@ namespace Ralreria.SisUpdate.UI
         {
             try
             {
-                string environmentVariable = Environment.ExpandEnvironmentVariables("%windir%");
+                string windir = Environment.ExpandEnvironmentVariables("%windir%");
                 // The SysWOW64\drivers copy happens only when that folder exists and lacks the file.
                 // The System32\drivers copy has no existence check, like CopiaArq; the caller
                 // checks ProcuraArquivoDriver first.
-                if (new DirectoryInfo(environmentVariable + @"\SysWOW64\drivers").Exists && !File.Exists(environmentVariable + @"\SysWOW64\drivers\" + arquivo))
+                if (new DirectoryInfo(windir + @"\SysWOW64\drivers").Exists && !File.Exists(windir + @"\SysWOW64\drivers\" + arquivo))
                 {
-                    File.Copy(source + @"\drivers\" + arquivo, environmentVariable + @"\SysWOW64\drivers\" + arquivo);
+                    File.Copy(source + @"\drivers\" + arquivo, windir + @"\SysWOW64\drivers\" + arquivo);
                 }
-                File.Copy(source + @"\drivers\" + arquivo, environmentVariable + @"\System32\drivers\" + arquivo);
+                File.Copy(source + @"\drivers\" + arquivo, windir + @"\System32\drivers\" + arquivo);
             }
             catch (Exception exception)
             {
@@ -151,11 +151,11 @@ namespace Ralreria.SisUpdate.UI
         {
             try
             {
-                IntPtr zero = new IntPtr();
+                IntPtr estadoRedirecionamento = IntPtr.Zero;
                 // A 32-bit process on 64-bit Windows is redirected from System32 to SysWOW64.
                 // Turning redirection off lets the check and copy below reach the native System32.
-                // The previous state is saved in zero for the revert call.
-                Wow64DisableWow64FsRedirection(ref zero);
+                // The previous state is saved in estadoRedirecionamento for the revert call.
+                Wow64DisableWow64FsRedirection(ref estadoRedirecionamento);
                 try
                 {
                     if (!this.ProcuraArquivo(arquivo))
@@ -165,9 +165,9 @@ namespace Ralreria.SisUpdate.UI
                 }
                 finally
                 {
-                    // Restores the redirection state saved in zero, also when the copy throws.
-                    // This must run on the same thread that turned redirection off.
-                    Wow64RevertWow64FsRedirection(zero);
+                    // Restores the redirection state saved in estadoRedirecionamento, also when the
+                    // copy throws. This must run on the same thread that turned redirection off.
+                    Wow64RevertWow64FsRedirection(estadoRedirecionamento);
                 }
             }
             catch (Exception exception)
@@ -182,67 +182,67 @@ namespace Ralreria.SisUpdate.UI
             StringBuilder builder = new StringBuilder();
             // DateTime.Now is read once so every part of the stamp comes from the same instant.
             DateTime now = DateTime.Now;
-            int year = now.Year;
-            string str2 = "0" + now.Month.ToString();
+            int ano = now.Year;
+            string mes = "0" + now.Month.ToString();
             // Left-pads to two digits: "0"+"7" gives "07", and "0"+"12" gives "012", whose last
             // two characters are "12".
-            str2 = str2.Substring(str2.Length - 2, 2);
-            string str3 = "0" + now.Day.ToString();
-            str3 = str3.Substring(str3.Length - 2, 2);
-            string str4 = "0" + now.Hour.ToString();
-            str4 = str4.Substring(str4.Length - 2, 2);
-            string str5 = "0" + now.Minute.ToString();
-            str5 = str5.Substring(str5.Length - 2, 2);
-            string str6 = "0" + now.Second.ToString();
-            str6 = str6.Substring(str6.Length - 2, 2);
-            string str7 = "00" + now.Millisecond.ToString();
+            mes = mes.Substring(mes.Length - 2, 2);
+            string dia = "0" + now.Day.ToString();
+            dia = dia.Substring(dia.Length - 2, 2);
+            string hora = "0" + now.Hour.ToString();
+            hora = hora.Substring(hora.Length - 2, 2);
+            string minuto = "0" + now.Minute.ToString();
+            minuto = minuto.Substring(minuto.Length - 2, 2);
+            string segundo = "0" + now.Second.ToString();
+            segundo = segundo.Substring(segundo.Length - 2, 2);
+            string milissegundo = "00" + now.Millisecond.ToString();
             // Pads milliseconds to three digits: "00"+"5" gives "005", and "00"+"123" gives
             // "00123", which becomes "123".
-            str7 = str7.Substring(str7.Length - 3, 3);
+            milissegundo = milissegundo.Substring(milissegundo.Length - 3, 3);
             builder.Append("[Unidade][" + file.GetChaveArquivoOCR("CONFIG", "UNIDADE") + "]");
             builder.Append("[Rede][" + file.GetChaveArquivoOCR("CONFIG", "REDE") + "]");
             // Produces [Unidade][u][Rede][r][dd.MM.yyyy][HH.mm.ss.fff] in 24-hour local time.
-            builder.Append(string.Concat(new object[] { "[", str3, ".", str2, ".", year, "]" }));
-            builder.Append("[" + str4 + "." + str5 + "." + str6 + "." + str7 + "]");
+            builder.Append("[" + dia + "." + mes + "." + ano + "]");
+            builder.Append("[" + hora + "." + minuto + "." + segundo + "." + milissegundo + "]");
             return builder.ToString();
         }
 
         public string RetornaDataHoraLongExtenso()
         {
             DateTime now = DateTime.Now;
-            int year = now.Year;
-            string str2 = "0" + now.Month.ToString();
-            str2 = str2.Substring(str2.Length - 2, 2);
-            string str3 = "0" + now.Day.ToString();
-            str3 = str3.Substring(str3.Length - 2, 2);
-            string str4 = "0" + now.Hour.ToString();
-            str4 = str4.Substring(str4.Length - 2, 2);
-            string str5 = "0" + now.Minute.ToString();
-            str5 = str5.Substring(str5.Length - 2, 2);
-            string str6 = "0" + now.Second.ToString();
-            str6 = str6.Substring(str6.Length - 2, 2);
+            int ano = now.Year;
+            string mes = "0" + now.Month.ToString();
+            mes = mes.Substring(mes.Length - 2, 2);
+            string dia = "0" + now.Day.ToString();
+            dia = dia.Substring(dia.Length - 2, 2);
+            string hora = "0" + now.Hour.ToString();
+            hora = hora.Substring(hora.Length - 2, 2);
+            string minuto = "0" + now.Minute.ToString();
+            minuto = minuto.Substring(minuto.Length - 2, 2);
+            string segundo = "0" + now.Second.ToString();
+            segundo = segundo.Substring(segundo.Length - 2, 2);
             // Milliseconds are not padded here, so 5 ms gives ".5]" while 123 ms gives ".123]".
-            string str7 = now.Millisecond.ToString();
-            return string.Concat(new object[] { "[", str3, ".", str2, ".", year, "][", str4, ".", str5, ".", str6, ".", str7, "]" });
+            string milissegundo = now.Millisecond.ToString();
+            return "[" + dia + "." + mes + "." + ano + "][" + hora + "." + minuto + "." + segundo + "." + milissegundo + "]";
         }
 
         public string RetornaDiaMesAno()
         {
             DateTime now = DateTime.Now;
-            int year = now.Year;
-            string str2 = "0" + now.Month.ToString();
-            str2 = str2.Substring(str2.Length - 2, 2);
-            string str3 = "0" + now.Day.ToString();
-            str3 = str3.Substring(str3.Length - 2, 2);
-            return string.Concat(new object[] { "[", str3, ".", str2, ".", year, "]" });
+            int ano = now.Year;
+            string mes = "0" + now.Month.ToString();
+            mes = mes.Substring(mes.Length - 2, 2);
+            string dia = "0" + now.Day.ToString();
+            dia = dia.Substring(dia.Length - 2, 2);
+            return "[" + dia + "." + mes + "." + ano + "]";
         }
 
         public void CopiaArquivoSystem32Drivers(string caminho, string arquivo)
         {
             try
             {
-                IntPtr zero = new IntPtr();
-                bool flag = Wow64DisableWow64FsRedirection(ref zero);
+                IntPtr estadoRedirecionamento = IntPtr.Zero;
+                bool desativou = Wow64DisableWow64FsRedirection(ref estadoRedirecionamento);
                 try
                 {
                     if (!this.ProcuraArquivoDriver(arquivo))
@@ -252,12 +252,12 @@ namespace Ralreria.SisUpdate.UI
                 }
                 finally
                 {
-                    Wow64EnableWow64FsRedirection(ref zero);
-                    // zero holds a usable saved state only when the disable call returned true, so
-                    // the revert is done only then.
-                    if (flag)
+                    Wow64EnableWow64FsRedirection(ref estadoRedirecionamento);
+                    // estadoRedirecionamento holds a usable saved state only when the disable call
+                    // returned true, so the revert is done only then.
+                    if (desativou)
                     {
-                        Wow64RevertWow64FsRedirection(zero);
+                        Wow64RevertWow64FsRedirection(estadoRedirecionamento);
                     }
                 }
             }
@@ -282,8 +282,8 @@ namespace Ralreria.SisUpdate.UI
         {
             try
             {
-                IntPtr zero = new IntPtr();
-                bool flag = Wow64DisableWow64FsRedirection(ref zero);
+                IntPtr estadoRedirecionamento = IntPtr.Zero;
+                bool desativou = Wow64DisableWow64FsRedirection(ref estadoRedirecionamento);
                 try
                 {
                     if (!this.ProcuraTemp(arquivo))
@@ -296,10 +296,10 @@ namespace Ralreria.SisUpdate.UI
                 }
                 finally
                 {
-                    Wow64EnableWow64FsRedirection(ref zero);
-                    if (flag)
+                    Wow64EnableWow64FsRedirection(ref estadoRedirecionamento);
+                    if (desativou)
                     {
-                        Wow64RevertWow64FsRedirection(zero);
+                        Wow64RevertWow64FsRedirection(estadoRedirecionamento);
                     }
                 }
             }

@@ -9,7 +9,7 @@ namespace Ralreria.WebBrowser.UI {
     /// and stores it back as JPEG.
     /// </summary>
     public class TrataImagem : IDisposable {
-        #region 0 FIELDS
+        #region FIELDS
         int brilho;
         int contraste;
         string caminho;
@@ -21,7 +21,7 @@ namespace Ralreria.WebBrowser.UI {
         private Bitmap croppedImage;
         #endregion
 
-        #region 0 PROPERTIES
+        #region PROPERTIES
 
         public int Brilho
         {
@@ -72,7 +72,7 @@ namespace Ralreria.WebBrowser.UI {
         }
         #endregion
 
-        #region 0 OPERATIONS
+        #region OPERATIONS
 
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace Ralreria.WebBrowser.UI {
         /// <param name="qualidade"></param>
         public void Reduzir(string caminhoArquivoDestino, long qualidade) {
 
-            using (System.Drawing.Image bmp1 = (Bitmap)ConvertByteArrayToImage()) {
+            using (System.Drawing.Image bmp1 = ConvertByteArrayToImage()) {
 
                 var jpegCodec = GetEncoderInfo("image/jpeg");
 
@@ -156,7 +156,7 @@ namespace Ralreria.WebBrowser.UI {
         /// </summary>
         public MemoryStream Reduzir(Image imagem) {
             MemoryStream ms = new MemoryStream();
-            using (Image bmp1 = (Bitmap)imagem) {
+            using (Image bmp1 = imagem) {
 
                 var jpegCodec = GetEncoderInfo("image/jpeg");
 
@@ -189,10 +189,9 @@ namespace Ralreria.WebBrowser.UI {
         /// 51 levels, and channels saturate at 255. The caller's bitmap is read but not disposed
         /// here.
         /// </summary>
-        public Bitmap AdjustBrightness(Bitmap Image, int Value) {
-            System.Drawing.Bitmap TempBitmap = Image;
-            float FinalValue = (float)Value / 255.0f;
-            System.Drawing.Bitmap NewBitmap = new System.Drawing.Bitmap(TempBitmap.Width, TempBitmap.Height);
+        public Bitmap AdjustBrightness(Bitmap imagem, int Value) {
+            float FinalValue = Value / 255.0f;
+            System.Drawing.Bitmap NewBitmap = new System.Drawing.Bitmap(imagem.Width, imagem.Height);
             System.Drawing.Graphics NewGraphics = System.Drawing.Graphics.FromImage(NewBitmap);
             float[][] FloatColorMatrix ={
          new float[] {1, 0, 0, 0, 0},
@@ -204,7 +203,7 @@ namespace Ralreria.WebBrowser.UI {
             System.Drawing.Imaging.ColorMatrix NewColorMatrix = new System.Drawing.Imaging.ColorMatrix(FloatColorMatrix);
             System.Drawing.Imaging.ImageAttributes Attributes = new System.Drawing.Imaging.ImageAttributes();
             Attributes.SetColorMatrix(NewColorMatrix);
-            NewGraphics.DrawImage(TempBitmap, new System.Drawing.Rectangle(0, 0, TempBitmap.Width, TempBitmap.Height), 0, 0, TempBitmap.Width, TempBitmap.Height, System.Drawing.GraphicsUnit.Pixel, Attributes);
+            NewGraphics.DrawImage(imagem, new System.Drawing.Rectangle(0, 0, imagem.Width, imagem.Height), 0, 0, imagem.Width, imagem.Height, System.Drawing.GraphicsUnit.Pixel, Attributes);
             Attributes.Dispose();
             NewGraphics.Dispose();
             return NewBitmap;
@@ -216,15 +215,14 @@ namespace Ralreria.WebBrowser.UI {
         /// which turns every pixel to 127. Values below -100 give a positive factor again because
         /// of the squaring.
         /// </summary>
-        public Bitmap AdjustContrast(Bitmap Image, float Value) {
+        public Bitmap AdjustContrast(Bitmap imagem, float Value) {
             Value = (100.0f + Value) / 100.0f;
             Value *= Value;
 
-            Bitmap NewBitmap = Image;
-            Bitmap editedImage = new Bitmap(NewBitmap.Width, NewBitmap.Height);
+            Bitmap editedImage = new Bitmap(imagem.Width, imagem.Height);
             System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(editedImage);
-            g.DrawImage(NewBitmap, new System.Drawing.Rectangle(0, 0, NewBitmap.Width, NewBitmap.Height)
-                                               , new System.Drawing.Rectangle(0, 0, NewBitmap.Width, NewBitmap.Height)
+            g.DrawImage(imagem, new System.Drawing.Rectangle(0, 0, imagem.Width, imagem.Height)
+                                               , new System.Drawing.Rectangle(0, 0, imagem.Width, imagem.Height)
                                                , System.Drawing.GraphicsUnit.Pixel);
             g.Dispose();
             for (int i = 0; i < editedImage.Width; i++) {
@@ -299,8 +297,7 @@ namespace Ralreria.WebBrowser.UI {
                 return null;
 
             Stream stream = new MemoryStream(arrayImagem);
-            System.Drawing.Image retImagem = System.Drawing.Image.FromStream(stream);
-            return retImagem;
+            return System.Drawing.Image.FromStream(stream);
         }
 
         /// <summary>
@@ -319,7 +316,7 @@ namespace Ralreria.WebBrowser.UI {
         /// The thumbnail is always 50x50, whatever the source aspect ratio.
         /// </summary>
         public Image GetThumbnailImage(Image imgthumb) {
-            return imgthumb.GetThumbnailImage(50, 50, null, new System.IntPtr(0));
+            return imgthumb.GetThumbnailImage(50, 50, null, System.IntPtr.Zero);
         }
 
         /// <summary>
@@ -423,8 +420,7 @@ namespace Ralreria.WebBrowser.UI {
 
         public void ConvertGrayScaleMode1() {
             Bitmap bitmap = (Bitmap)ConvertByteArrayToImage();
-            // bitmap2 is the same object as bitmap, so pixels are rewritten in place.
-            Bitmap bitmap2 = bitmap;
+            // Pixels are rewritten in place.
             for (int i = 0; i < bitmap.Width; i++)
             {
                 for (int j = 0; j < bitmap.Height; j++)
@@ -432,12 +428,12 @@ namespace Ralreria.WebBrowser.UI {
                     Color pixelColor = bitmap.GetPixel(i, j);
                     // The weights sum to 1.0, so the result stays between 0 and 255. For example,
                     // pure red (255,0,0) gives 76.
-                    int num3 = (int)((pixelColor.R * 0.3) + (pixelColor.G * 0.59) + (pixelColor.B * 0.11));
-                    Color color = Color.FromArgb(num3, num3, num3);
-                    bitmap2.SetPixel(i, j, color);
+                    int cinza = (int)((pixelColor.R * 0.3) + (pixelColor.G * 0.59) + (pixelColor.B * 0.11));
+                    Color color = Color.FromArgb(cinza, cinza, cinza);
+                    bitmap.SetPixel(i, j, color);
                 }
             }
-            ConvertImageToByteArray(bitmap2);
+            ConvertImageToByteArray(bitmap);
         }
 
         public void ConvertGrayScaleMode2() {
@@ -477,7 +473,7 @@ namespace Ralreria.WebBrowser.UI {
         }
         #endregion
 
-        #region 0 DISPOSE
+        #region DISPOSE
 
         public void Dispose() {
             GC.SuppressFinalize(this);

@@ -59,16 +59,14 @@ namespace Ralreria.WebBrowser.UI
         /// </summary>
         public void ProcessaList(string folder, ListBox _list)
         {
-            string[] fileList = System.IO.Directory.GetFiles(folder, "*.jpg");
             foreach (string subDir in System.IO.Directory.GetDirectories(folder))
             {
-                fileList = System.IO.Directory.GetFiles(subDir, "*.jpg");
                 // Subfolders are listed before the folder's own files, so deeper images appear
                 // above the images of their parent in the ListBox. Only *.jpg files are listed,
                 // each with its full path.
                 ProcessaList(subDir, _list);
             }
-            fileList = System.IO.Directory.GetFiles(folder, "*.jpg");
+            string[] fileList = System.IO.Directory.GetFiles(folder, "*.jpg");
             foreach (string fileName in fileList)
             {
                 _list.Items.Add(fileName);
@@ -85,13 +83,11 @@ namespace Ralreria.WebBrowser.UI
         {
             // Each recursion level creates its own TrataImagem.
             TrataImagem oTrataImagem = new TrataImagem();
-            string[] fileList = System.IO.Directory.GetFiles(folder, "*.jpg");
             foreach (string subDir in System.IO.Directory.GetDirectories(folder))
             {
-                fileList = System.IO.Directory.GetFiles(subDir, "*.jpg");
                 ProcessaArquivo(subDir);
             }
-            fileList = System.IO.Directory.GetFiles(folder, "*.jpg");
+            string[] fileList = System.IO.Directory.GetFiles(folder, "*.jpg");
             foreach (string fileName in fileList)
             {
                 // The same path is passed as both source and destination for every .jpg found.
@@ -172,15 +168,15 @@ namespace Ralreria.WebBrowser.UI
 
         public string RetornaTamanho(string caminho)
         {
-            System.IO.FileInfo dirInfo = new System.IO.FileInfo(caminho);
+            System.IO.FileInfo fileInfo = new System.IO.FileInfo(caminho);
             long bytes = 1;
             long kb = 1024 * bytes;
             long mb = 1024 * kb;
             long gb = 1024 * mb;
 
-            long conversorBytes = dirInfo.Length ;
+            long conversorBytes = fileInfo.Length;
             // This is integer division, so 1536 bytes gives 1 and 1023 bytes gives 0.
-            long conversorKB = dirInfo.Length / 1024;
+            long conversorKB = fileInfo.Length / kb;
 
             String tamanho = string.Empty;
 
@@ -202,7 +198,6 @@ namespace Ralreria.WebBrowser.UI
             {
                 tamanho = conversorBytes + " bytes";
             }
-            dirInfo = null;
             return tamanho;
 
         }
@@ -210,7 +205,7 @@ namespace Ralreria.WebBrowser.UI
         public string RetornaDimensoes(Image imagem)
         {
             // The result has the form width x height with no spaces, for example "800x600".
-            return (imagem.Width.ToString() + "x" + imagem.Height.ToString()).ToString();
+            return imagem.Width.ToString() + "x" + imagem.Height.ToString();
 
         }
 
@@ -218,8 +213,7 @@ namespace Ralreria.WebBrowser.UI
         {
             // Only the last segment of the path is kept, for example "foto.jpg" from a full folder
             // path.
-            string nomeArquivo = System.IO.Path.GetFileName(caminho);
-            return nomeArquivo;
+            return System.IO.Path.GetFileName(caminho);
         }
 
         public void DeletarImagem(string pathImagem)
@@ -411,8 +405,7 @@ namespace Ralreria.WebBrowser.UI
         }
         public string RetornaDataHoraExtenso()
         {
-            DateTime dataHoraAtual = default(DateTime);
-            dataHoraAtual = DateTime.Now;
+            DateTime dataHoraAtual = DateTime.Now;
             int iAno = dataHoraAtual.Year;
             string sMes = "0" + dataHoraAtual.Month;
             // Keeping the last two characters pads single digits, so 7 gives "07" while 12 gives
@@ -438,28 +431,28 @@ namespace Ralreria.WebBrowser.UI
             // NullReferenceException. Too few fields throw IndexOutOfRangeException.
             string[] dados = texto.Split('|');
 
-            return dados[0].ToString();
+            return dados[0];
         }
 
         public string RetornaMunicipioEstado(string texto)
         {
             string[] dados = texto.Split('|');
 
-            return dados[1].ToString();
+            return dados[1];
         }
 
         public string RetornaRazaoSocial(string texto)
         {
             string[] dados = texto.Split('|');
 
-            return dados[2].ToString();
+            return dados[2];
         }
 
         public string RetornaNumeroECV(string texto)
         {
             string[] dados = texto.Split('|');
 
-            return dados[3].ToString();
+            return dados[3];
         }
 
         public string RetornaPlaca(string texto)
@@ -468,7 +461,7 @@ namespace Ralreria.WebBrowser.UI
             // Text without a hyphen is returned whole.
             string[] dados = texto.Split('-');
 
-            return dados[0].ToString();
+            return dados[0];
         }     
     }
 }

@@ -502,7 +502,6 @@ namespace Ralreria.WebBrowser.UI
             try
             {
                 Service1SoapClient _webService = new Service1SoapClient();
-                dtFilaOCR = new DataTable("FilaVeiculo");
                 dtFilaOCR = _webService.ConsultaFilaOCRCautelar(idUnidadeNegocio);
             }
             catch (Exception ex)
@@ -519,7 +518,6 @@ namespace Ralreria.WebBrowser.UI
             try
             {
                 Service1SoapClient _webService = new Service1SoapClient();
-                dtFilaOCR = new DataTable("FilaVeiculo");
                 dtFilaOCR = _webService.ConsultaFilaOCRCautelarUsuario(idUnidadeNegocio, idUsuario);
             }
             catch (Exception ex)
@@ -533,11 +531,7 @@ namespace Ralreria.WebBrowser.UI
         {
             try
             {
-                TrataImagem t = new TrataImagem();
-
                 Service1SoapClient _webService = new Service1SoapClient();
-                DataTable dtFilaOCR = new DataTable("FotoFilaVeiculo");
-
                 return _webService.RetornaFotoFilaOCR(idOrdemServico);
             }
             catch (Exception ex)
@@ -569,7 +563,6 @@ namespace Ralreria.WebBrowser.UI
             {
                 toUnidadeNegocio = new TOUnidadeNegocio();
                 Service1SoapClient _webService = new Service1SoapClient();
-                dtUnidadeNegocio = new DataTable("UnidadeNegocio");
                 dtUnidadeNegocio = _webService.ConsultaUnidadeNegocio(idUnidadeNegocio, idRedeParametro);
                 // An empty result returns null here. ConsultaUnidadeNegocioUsuario and
                 // ConsultaUnidadeNegocioIdUnidadeNegocio return an empty TOUnidadeNegocio instead,
@@ -600,7 +593,6 @@ namespace Ralreria.WebBrowser.UI
             {
                 toUnidadeNegocio = new TOUnidadeNegocio();
                 Service1SoapClient _webService = new Service1SoapClient();
-                dtUnidadeNegocio = new DataTable("UnidadeNegocioUsuario");
                 dtUnidadeNegocio = _webService.ConsultaUnidadeNegocioUsuario(idUsuario);
                 if (dtUnidadeNegocio.Rows.Count == 0)
                 {
@@ -628,7 +620,6 @@ namespace Ralreria.WebBrowser.UI
             {
                 toUnidadeNegocio = new TOUnidadeNegocio();
                 Service1SoapClient _webService = new Service1SoapClient();
-                dtUnidadeNegocio = new DataTable("UnidadeNegocioUsuario");
                 dtUnidadeNegocio = _webService.ConsultaUnidadeNegocioIdUnidadeNegocio(idUnidadeNegocio);
                 if (dtUnidadeNegocio.Rows.Count == 0)
                 {
@@ -657,7 +648,6 @@ namespace Ralreria.WebBrowser.UI
             {
                 Service1SoapClient _webService = new Service1SoapClient();
 
-                _dt = new DataTable("ConsultaLogin");
                 _dt = _webService.ConsultarLogin(login, senha);
             }
             catch (Exception ex)
@@ -677,7 +667,6 @@ namespace Ralreria.WebBrowser.UI
             {
                 Service1SoapClient _webService = new Service1SoapClient();
 
-                DataTable _dt = new DataTable("ConsultaLogin");
                 return _webService.ConsultarAcesso(login, senha);
 
             }
@@ -905,7 +894,6 @@ namespace Ralreria.WebBrowser.UI
             try
             {
                 Service1SoapClient _webService = new Service1SoapClient();
-                dtUnidade = new DataTable("Unidade");
                 dtUnidade = _webService.Listar_X_Usuario(idRedeParametro, idUsuario, tipoUsuario);
                 return dtUnidade;
             }
@@ -918,27 +906,19 @@ namespace Ralreria.WebBrowser.UI
         {
             try
             {
-                TrataImagem t = new TrataImagem();
-
                 Service1SoapClient _webService = new Service1SoapClient();
 
                 List<Byte[]> listaImagem = new List<byte[]>();
 
-                object retornoservice = new object();
-
                 // retorno is passed by ref, so the call may replace the caller's string while the
                 // images come back as the return value.
-                retornoservice = _webService.RetornaArrayFotoFilaOCR(idOrdemServico, ref retorno);
+                Byte[][] retornoImg = _webService.RetornaArrayFotoFilaOCR(idOrdemServico, ref retorno);
 
-                // The service result is cast to a jagged byte array. Any other runtime type throws
-                // InvalidCastException, and a null result makes the foreach throw. Both end up as
-                // the wrapped Exception below.
-                Byte[][] retornoImg = (Byte[][])retornoservice;
-
-                foreach (object img in retornoImg)
+                // A null result makes the foreach throw, which ends up as the wrapped Exception
+                // below.
+                foreach (Byte[] imageData in retornoImg)
                 {
-                    Byte[] imageData = (Byte[])img;
-                    // The list holds the same arrays the cast produced, not copies, in the order
+                    // The list holds the same arrays the service returned, not copies, in the order
                     // the service sent them.
                     listaImagem.Add(imageData);
                 }
@@ -955,25 +935,17 @@ namespace Ralreria.WebBrowser.UI
         {
             try
             {
-                TrataImagem t = new TrataImagem();
-
                 Service1SoapClient _webService = new Service1SoapClient();
 
                 List<Byte[]> listaImagem = new List<byte[]>();
 
-                object retornoservice = new object();
-
                 // Both ref strings are handed to the service, so the caller's variables may be
                 // replaced by this call.
-                retornoservice = _webService.RetornaFotoUpload(idOrdemServico, ref retorno, ref retornoTipoFoto);
+                Byte[][] retornoImg = _webService.RetornaFotoUpload(idOrdemServico, ref retorno, ref retornoTipoFoto);
 
-                // Same cast as in RetornaArrayFotoFilaOCR: a result of another type, or null, ends
-                // in the wrapped Exception.
-                Byte[][] retornoImg = (Byte[][])retornoservice;
-
-                foreach (object img in retornoImg)
+                // As in RetornaArrayFotoFilaOCR, a null result ends in the wrapped Exception.
+                foreach (Byte[] imageData in retornoImg)
                 {
-                    Byte[] imageData = (Byte[])img;
                     listaImagem.Add(imageData);
                 }
 
@@ -992,8 +964,6 @@ namespace Ralreria.WebBrowser.UI
         {
             try
             {
-                TrataImagem t = new TrataImagem();
-
                 Service1SoapClient _webService = new Service1SoapClient();
 
 

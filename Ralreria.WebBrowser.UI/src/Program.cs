@@ -20,9 +20,9 @@ namespace Ralreria.WebBrowser.UI
             // emulation value when it starts. The name must match this process's executable file.
             EnsureBrowserEmulationEnabled("MegaLaudoCautelar32.exe");
 
-            frmPrimeiroAcesso teste = new frmPrimeiroAcesso();
+            frmPrimeiroAcesso primeiroAcesso = new frmPrimeiroAcesso();
 
-            teste.ShowDialog();      
+            primeiroAcesso.ShowDialog();      
            
         }
 
@@ -58,10 +58,8 @@ namespace Ralreria.WebBrowser.UI
                         rk.DeleteValue(exename);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string erro = ex.Message;
-               
             }
 
             try
@@ -85,10 +83,8 @@ namespace Ralreria.WebBrowser.UI
                         rk.DeleteValue(exename);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string erro = ex.Message;
-               
             }
             try
             {
@@ -112,10 +108,8 @@ namespace Ralreria.WebBrowser.UI
                         rk.DeleteValue(exename);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string erro = ex.Message;
-                
             }
         }
     }

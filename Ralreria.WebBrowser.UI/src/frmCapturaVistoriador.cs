@@ -103,8 +103,8 @@ namespace Ralreria.WebBrowser.UI
                 // reader, user list and index are ready, and turned back on at the end.
                 timer1.Enabled = false;
 
-                UtilAssembly obj = new UtilAssembly();
-                this.Text = obj.AssemblyProduct;
+                UtilAssembly utilAssembly = new UtilAssembly();
+                this.Text = utilAssembly.AssemblyProduct;
 
                 //Instancia a biometria
                 m_NBioAPI = new NBioAPI();
@@ -232,15 +232,13 @@ namespace Ralreria.WebBrowser.UI
 
             // Uses the pcDigital handle, so this must run after InitializeComponent. With the
             // invisible window style, the print is drawn into that picture box.
-            m_WinOption.FingerWnd = (IntPtr)pcDigital.Handle;
+            m_WinOption.FingerWnd = pcDigital.Handle;
         }
 
         private Ralreria.WebBrowser.Servico.TOUsuario Filtra(uint idUsuarioBiometria)
         {
             // Find returns the first user with that IdUsuarioBiometria, or null when none matches.
-            Ralreria.WebBrowser.Servico.TOUsuario CRUsuario = _listaUsuarios.Find(u => u.IdUsuarioBiometria == (int)idUsuarioBiometria);
-
-            return CRUsuario;
+            return _listaUsuarios.Find(u => u.IdUsuarioBiometria == (int)idUsuarioBiometria);
         }
 
         /// <summary>
@@ -366,20 +364,20 @@ namespace Ralreria.WebBrowser.UI
 
         private void MensagemInformation(string _mensagem)
         {
-            UtilAssembly obj = new UtilAssembly();
-            MessageBox.Show(_mensagem, obj.AssemblyProduct, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            UtilAssembly utilAssembly = new UtilAssembly();
+            MessageBox.Show(_mensagem, utilAssembly.AssemblyProduct, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void MensagemError(string _mensagem)
         {
-            UtilAssembly obj = new UtilAssembly();
-            MessageBox.Show(_mensagem, obj.AssemblyProduct, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            UtilAssembly utilAssembly = new UtilAssembly();
+            MessageBox.Show(_mensagem, utilAssembly.AssemblyProduct, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void MensagemWarning(string _mensagem)
         {
-            UtilAssembly obj = new UtilAssembly();
-            MessageBox.Show(_mensagem, obj.AssemblyProduct, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            UtilAssembly utilAssembly = new UtilAssembly();
+            MessageBox.Show(_mensagem, utilAssembly.AssemblyProduct, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
         /// <summary>

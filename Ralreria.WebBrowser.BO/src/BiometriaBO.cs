@@ -12,8 +12,7 @@ namespace Ralreria.WebBrowser.BO
             try
             {
                 var biometriaDAO = new BiometriaDAO();
-                TOBiometria toUsuarioXBiometria = new TOBiometria();
-                toUsuarioXBiometria = biometriaDAO.Consultar_Usuario_X_Biometria(digitalUsuario);
+                TOBiometria toUsuarioXBiometria = biometriaDAO.Consultar_Usuario_X_Biometria(digitalUsuario);
                 return toUsuarioXBiometria;
             }
             catch (System.Exception ex)
@@ -28,8 +27,7 @@ namespace Ralreria.WebBrowser.BO
             try
             {
                 var biometriaDAO = new BiometriaDAO();
-                var listaUsuarioXBiometria = new List<TOBiometria>();
-                listaUsuarioXBiometria = biometriaDAO.Consultar_Usuario_X_Biometria();
+                var listaUsuarioXBiometria = biometriaDAO.Consultar_Usuario_X_Biometria();
                 return listaUsuarioXBiometria;
             }
             catch (System.Exception ex)

@@ -12,8 +12,7 @@ namespace Ralreria.WebBrowser.BO
             try
             {
                 var unidadeNegocioDAO = new UnidadeNegocioDAO();
-                TOUnidadeNegocio toUnidadeNegocio = new TOUnidadeNegocio();
-                toUnidadeNegocio = unidadeNegocioDAO.Consultar(IdUnidadeNegocio);
+                TOUnidadeNegocio toUnidadeNegocio = unidadeNegocioDAO.Consultar(IdUnidadeNegocio);
                 return toUnidadeNegocio;
             }
             catch (Exception ex)
@@ -27,8 +26,7 @@ namespace Ralreria.WebBrowser.BO
             try
             {
                 var unidadeNegocioDAO = new UnidadeNegocioDAO();
-                TOUnidadeNegocio toUnidadeNegocio = new TOUnidadeNegocio();
-                toUnidadeNegocio = unidadeNegocioDAO.ConsultarUnidadeNegocio(idUsuario);
+                TOUnidadeNegocio toUnidadeNegocio = unidadeNegocioDAO.ConsultarUnidadeNegocio(idUsuario);
                 return toUnidadeNegocio;
             }
             catch (Exception ex)

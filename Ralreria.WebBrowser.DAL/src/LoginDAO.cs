@@ -16,7 +16,7 @@ namespace Ralreria.WebBrowser.DAL
                 SqlCommand cmd = new SqlCommand();
                 cmd.CommandText = "SP_C_Login";
                 cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.Add("@Login", SqlDbType.VarChar).Value = toLogin.Login; ;
+                cmd.Parameters.Add("@Login", SqlDbType.VarChar).Value = toLogin.Login;
                 cmd.Parameters.Add("@Senha", SqlDbType.VarChar).Value = toLogin.Senha;
                 cmd.Connection = cn;
                 cmd.ExecuteNonQuery();
